@@ -24,7 +24,7 @@ namespace LprUtility
         /// Fixed table of cPrtMax + 1 (100) slots. Registered printers occupy the leading slots
         /// with SetState true, and slot j lines up with ComboBox1 item j.
         /// </summary>
-        private Settings[] PrtSettings;
+        private Settings[] PrtSettings = new Settings[cPrtMax + 1];
         /// <summary>
         /// P1 to P8 are the pieces of the lpr argument line in output order: -S server, -P queue,
         /// -C, -J job, -o, -x, -d, then the quoted file. A null piece adds nothing to the line.
@@ -46,6 +46,13 @@ namespace LprUtility
         public Form1()
         {
             InitializeComponent();
+            FormMinSizeOfOptionOff = MinimumSize;
+            FormMaxSizeOfOptionOff = new Size(MaximumSize.Width, MinimumSize.Height);
+            FormMinSizeOfOptionOn = new Size(MinimumSize.Width, MaximumSize.Height);
+            FormMaxSizeOfOptionOn = MaximumSize;
+            // The designer checks CheckBox2 before its handler is attached, so its -o option is
+            // put into the command line here.
+            CheckBox2_CheckedChanged(CheckBox2, EventArgs.Empty);
         }
 
 
@@ -616,6 +623,7 @@ namespace LprUtility
         {
             if ((IsInitializing))
                 return;
+            if (ComboBox1.SelectedIndex < 0) return;
 
             var _ComboBox1 = ComboBox1;
 
