@@ -1,3 +1,5 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -5,6 +7,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -183,6 +186,62 @@ namespace LprUtility.Tests
                 form.TextBox8.Text = "no-such-host.invalid";
                 form.Button7.PerformClick();
                 Assert.Equal("No Good.", form.Label10.Text);
+            }
+        }
+
+        // The repository's stubs/ folder, found upward from the test's output folder.
+        internal static string Stubs()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(dir.FullName, "stubs")))
+                dir = dir.Parent;
+            return Path.Combine(dir.FullName, "stubs");
+        }
+
+        [Fact]
+        public void SendDeliversTheFileToThePrinterAndReportsAnUnreachableOne()
+        {
+            string printed = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string file = Path.GetTempFileName();
+            File.WriteAllBytes(file, new byte[] { 0x1b, 0x45, 0x00, 0xff, 0x0a });
+            Environment.SetEnvironmentVariable("PATH", Stubs() + ":" + Environment.GetEnvironmentVariable("PATH"));
+            var lpd = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(Stubs(), "lpd") + "\" \"" + printed + "\"") { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 100 && !Listening(); i++) Thread.Sleep(100);
+                using (var form = Open())
+                {
+                    form.TextBox1.Text = file;
+                    form.TextBox2.Text = "job1";
+                    form.TextBox3.Text = "127.0.0.1";
+                    form.TextBox4.Text = "que1";
+                    form.Button4.PerformClick();
+                    Assert.Equal("コマンドを実行しました", form.ToolStripStatusLabel1.Text);
+                    string queue = Path.Combine(printed, "que1");
+                    Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(Directory.GetFiles(queue, "df*").Single()));
+                    Assert.Contains("\nJjob1\n", File.ReadAllText(Directory.GetFiles(queue, "cf*").Single()));
+
+                    lpd.Kill();
+                    lpd.WaitForExit();
+                    form.Button4.PerformClick();
+                    Assert.StartsWith("コマンド失敗: ", form.ToolStripStatusLabel1.Text);
+                }
+            }
+            finally
+            {
+                if (!lpd.HasExited) lpd.Kill();
+            }
+        }
+
+        static bool Listening()
+        {
+            try
+            {
+                using (new TcpClient("127.0.0.1", 515)) return true;
+            }
+            catch (SocketException)
+            {
+                return false;
             }
         }
     }
