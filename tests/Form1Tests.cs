@@ -9,6 +9,7 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -243,6 +244,60 @@ namespace LprUtility.Tests
             {
                 return false;
             }
+        }
+
+        const string LprKey = "SOFTWARE\\Microsoft\\LPDSVC\\lpr";
+
+        // Answers the next message box that opens with the given button.
+        static System.Windows.Forms.Timer Answer(DialogResult answer)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (box is Form1) continue;
+                    timer.Stop();
+                    box.DialogResult = answer;
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
+        [Fact]
+        public void PortChoiceIsSetOnYesAndGoesBackOnNo()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(LprKey, false);
+            using (var form = Open())
+            {
+                Assert.Equal(0, form.ComboBox2.SelectedIndex);
+                using (Answer(DialogResult.Yes)) form.ComboBox2.SelectedIndex = 1;
+                Assert.Equal("LPR Portに任意のポートを使用するよう設定しました", form.ToolStripStatusLabel1.Text);
+                Assert.Equal(1, RegSetting.GetLPDStatus());
+
+                using (Answer(DialogResult.No)) form.ComboBox2.SelectedIndex = 0;
+                Assert.Equal(1, form.ComboBox2.SelectedIndex);
+                Assert.Equal(1, RegSetting.GetLPDStatus());
+            }
+        }
+
+        [Fact]
+        public void RegistryKeyAndValueRules()
+        {
+            Registry.LocalMachine.DeleteSubKeyTree(LprKey, false);
+            Assert.Equal(0, RegSetting.GetLPDStatus());
+            Assert.False(RegSetting.SetPortValue(1));
+
+            Assert.True(RegSetting.RemakeLprKey());
+            Assert.Equal(0, RegSetting.GetLPDStatus());
+            Assert.True(RegSetting.SetPortValue(1));
+            Assert.Equal(1, RegSetting.GetLPDStatus());
+
+            Assert.True(RegSetting.RemakeLprKey());
+            using (var key = Registry.LocalMachine.OpenSubKey(LprKey))
+                Assert.Empty(key.GetValueNames());
+            Assert.Equal(0, RegSetting.GetLPDStatus());
         }
     }
 }
