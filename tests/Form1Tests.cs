@@ -20,7 +20,7 @@ namespace LprUtility.Tests
     {
         // Writes LPRuty.dat with the given printers (name, server, queue), or removes it when
         // none is given, then opens the form so that its Load restores them.
-        internal static Form1 Open(params string[][] printers)
+        static Form1 Open(params string[][] printers)
         {
             string path = Settings.GetSettingPath();
             File.Delete(path);
@@ -191,7 +191,7 @@ namespace LprUtility.Tests
         }
 
         // The repository's stubs/ folder, found upward from the test's output folder.
-        internal static string Stubs()
+        static string Stubs()
         {
             var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
             while (!Directory.Exists(Path.Combine(dir.FullName, "stubs")))
