@@ -270,12 +270,14 @@ namespace LprUtility
                 // are sent as typed.
                 processStartInfo.Arguments = TextBox5.Text;
 
-                process = Process.Start(processStartInfo);
-                // Reading standard output to its end before WaitForExit avoids a deadlock when the
-                // child fills the pipe buffer.
-                resMessage = process.StandardOutput.ReadToEnd();
+                using (process = Process.Start(processStartInfo))
+                {
+                    // Reading standard output to its end before WaitForExit avoids a deadlock when the
+                    // child fills the pipe buffer.
+                    resMessage = process.StandardOutput.ReadToEnd();
 
-                process.WaitForExit();
+                    process.WaitForExit();
+                }
             }
             catch(Exception ex)
             {

@@ -66,9 +66,9 @@ namespace LprUtility
                 if (RootKey == null)
                 {
                     //データの作成
-                    Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\LPDSVC\\lpr");
+                    Registry.LocalMachine.CreateSubKey("SOFTWARE\\Microsoft\\LPDSVC\\lpr").Close();
                     // A newly created key is already empty, so nothing else is needed; the key
-                    // returned by CreateSubKey is not kept.
+                    // returned by CreateSubKey is closed at once.
                     return true;
                 }
 
@@ -84,7 +84,7 @@ namespace LprUtility
                     foreach (string keyname in RootKey.GetSubKeyNames())
                     {
                         //全てのデータの削除
-                        RootKey.DeleteSubKey(keyname, false);
+                        RootKey.DeleteSubKeyTree(keyname, false);
                     }
                 }
 
@@ -104,8 +104,8 @@ namespace LprUtility
                     }
                 }
 
-                // Deleting a subkey that still has its own subkeys throws, which ends here with
-                // false and can leave values in place.
+                // Each subkey goes with its own subkeys; a throw ends here with false and can
+                // leave values in place.
                 RootKey.Close();
             }
             catch (Exception ex)

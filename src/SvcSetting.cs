@@ -15,24 +15,26 @@ namespace LprUtility
             try
             {
                 //サービスコントローラを定義
-                ServiceController sc = new ServiceController("Spooler", ".");
-
-                //サービスが起動中なら、停止要求を送る
-                if (sc.Status == ServiceControllerStatus.Running && sc.CanStop == true)
+                using (ServiceController sc = new ServiceController("Spooler", "."))
                 {
-                    // If the service is already stopping or stopped, no stop is sent but the wait
-                    // below still applies; the waits have no timeout.
-                    sc.Stop();
+                    //サービスが起動中なら、停止要求を送る
+                    if (sc.Status == ServiceControllerStatus.Running && sc.CanStop == true)
+                    {
+                        // If the service is already stopping or stopped, no stop is sent but the wait
+                        // below still applies; a service that does not stop ends it after 30 seconds
+                        // with false.
+                        sc.Stop();
+                    }
+
+                    //サービス（プリントスプーラ）が停止するまで待つ
+                    sc.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
+
+                    //サービスの起動命令
+                    sc.Start();
+
+                    //サービス（プリントスプーラ）が起動するまで待つ
+                    sc.WaitForStatus(ServiceControllerStatus.Running);
                 }
-
-                //サービス（プリントスプーラ）が停止するまで待つ
-                sc.WaitForStatus(ServiceControllerStatus.Stopped);
-
-                //サービスの起動命令
-                sc.Start();
-
-                //サービス（プリントスプーラ）が起動するまで待つ
-                sc.WaitForStatus(ServiceControllerStatus.Running);
             }
             catch (Exception ex)
             {

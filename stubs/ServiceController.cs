@@ -12,7 +12,7 @@ namespace System.ServiceProcess
         Running = 4
     }
 
-    public class ServiceController
+    public class ServiceController : IDisposable
     {
         private static readonly Dictionary<string, ServiceControllerStatus> States = new Dictionary<string, ServiceControllerStatus>();
         private readonly string Key;
@@ -53,6 +53,22 @@ namespace System.ServiceProcess
         {
             while (Status != desiredStatus)
                 Thread.Sleep(100);
+        }
+
+        public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
+        {
+            DateTime end = DateTime.Now + timeout;
+            while (Status != desiredStatus)
+            {
+                if (DateTime.Now > end)
+                    throw new TimeoutException();
+                Thread.Sleep(100);
+            }
+        }
+
+        // There is no handle to release.
+        public void Dispose()
+        {
         }
     }
 }
