@@ -81,11 +81,9 @@ namespace LprUtility
         {
             int j;
 
-            var _ComboBox1 = ComboBox1;
-
             // Registration is skipped when an existing entry is selected or when the server or
             // queue is empty. Since | does not short-circuit, all three tests always run.
-            if (_ComboBox1.SelectedIndex > -1 | string.IsNullOrEmpty(TextBox3.Text) | string.IsNullOrEmpty(TextBox4.Text)) return;
+            if (ComboBox1.SelectedIndex > -1 | string.IsNullOrEmpty(TextBox3.Text) | string.IsNullOrEmpty(TextBox4.Text)) return;
 
             for (j = 0; j <= cPrtMax; j++)
             {
@@ -94,7 +92,7 @@ namespace LprUtility
                 if (PrtSettings[j].SetState == false | j == cPrtMax)
                 {
                     PrtSettings[j].SetState = true;
-                    PrtSettings[j].PrinterName = _ComboBox1.Text;
+                    PrtSettings[j].PrinterName = ComboBox1.Text;
                     PrtSettings[j].ServerName = TextBox3.Text;
                     PrtSettings[j].QueName = TextBox4.Text;
                     if (j == cPrtMax)
@@ -102,17 +100,16 @@ namespace LprUtility
                         // When the table is full, the item for the overwritten last slot is
                         // removed first, so the combo keeps at most cPrtMax + 1 items and stays in
                         // step with the table.
-                        if (_ComboBox1.Items.Count > cPrtMax)
-                            _ComboBox1.Items.RemoveAt(j);
+                        if (ComboBox1.Items.Count > cPrtMax)
+                            ComboBox1.Items.RemoveAt(j);
                     }
-                    _ComboBox1.Items.Add(_ComboBox1.Text);
+                    ComboBox1.Items.Add(ComboBox1.Text);
                     // Setting the index raises SelectedIndexChanged, which reloads TextBox3 and
                     // TextBox4 from the slot just filled.
-                    _ComboBox1.SelectedIndex = PrtSettings[j].index;
+                    ComboBox1.SelectedIndex = PrtSettings[j].index;
                     break;
                 }
             }
-            _ComboBox1 = null;
             if (Save2bin())
             {
                 ToolStripStatusLabel1.Text = "プリンタ設定を登録しました";
@@ -129,17 +126,14 @@ namespace LprUtility
         {
 	        int i;
 
-            var _ComboBox1 = ComboBox1;
-
-
             // This only runs when an entry is selected. The index is used straight as the table
             // slot.
-            if (_ComboBox1.SelectedIndex < 0) return;
+            if (ComboBox1.SelectedIndex < 0) return;
 
             // Later entries move down one slot to close the gap, and the walk stops at the first
             // empty slot. For example, deleting slot 1 of 3 copies 2 to 1, then copies the empty
             // slot 3 onto 2, and stops at slot 3.
-            for (i = _ComboBox1.SelectedIndex; i <= cPrtMax; i++)
+            for (i = ComboBox1.SelectedIndex; i <= cPrtMax; i++)
             {
                 if (!(PrtSettings[i].SetState))
                 {
@@ -163,21 +157,20 @@ namespace LprUtility
             }
             // The item is removed only after the table has been compacted, so item indices match
             // the shifted slots again.
-            _ComboBox1.Items.RemoveAt(_ComboBox1.SelectedIndex);
-            if (_ComboBox1.Items.Count > 0)
+            ComboBox1.Items.RemoveAt(ComboBox1.SelectedIndex);
+            if (ComboBox1.Items.Count > 0)
             {
                 // Selecting the first item reloads the server and queue fields for that printer.
                 // With nothing left, the fields are blanked by hand instead, because no selection
                 // event will fire.
-                _ComboBox1.SelectedIndex = 0;
+                ComboBox1.SelectedIndex = 0;
             }
             else
             {
-                _ComboBox1.Text = null;
+                ComboBox1.Text = null;
                 TextBox3.Text = null;
                 TextBox4.Text = null;
             }
-            _ComboBox1 = null;
             if (Save2bin())
             {
                 ToolStripStatusLabel1.Text = "プリンタ設定を削除しました";
@@ -627,14 +620,10 @@ namespace LprUtility
                 return;
             if (ComboBox1.SelectedIndex < 0) return;
 
-            var _ComboBox1 = ComboBox1;
-
             // The selected index is used straight as the table slot. This relies on items and
             // slots staying aligned.
-            TextBox3.Text = PrtSettings[_ComboBox1.SelectedIndex].ServerName;
-            TextBox4.Text = PrtSettings[_ComboBox1.SelectedIndex].QueName;
-
-            _ComboBox1 = null;
+            TextBox3.Text = PrtSettings[ComboBox1.SelectedIndex].ServerName;
+            TextBox4.Text = PrtSettings[ComboBox1.SelectedIndex].QueName;
         }
 
 
@@ -646,23 +635,21 @@ namespace LprUtility
         	if ((IsInitializing | IsLoading))
                 return;
 
-            var _ComboBox2 = ComboBox2;
-
             // Setting SelectedIndex back to IntCB2PrevIndex below fires this handler again, and
             // this test keeps that second call from prompting again.
-            if (_ComboBox2.SelectedIndex != IntCB2PrevIndex)
+            if (ComboBox2.SelectedIndex != IntCB2PrevIndex)
             {
                 resYN = Interaction.MsgBox("LPR Portの設定を変更しますか？", MsgBoxStyle.YesNo);
 
                 if (resYN == MsgBoxResult.Yes)
                 {
                     ToolStripStatusLabel1.Text = "お待ちください・・・(時間がかかる場合があります)";
-                    int result = ChangeLprPort(_ComboBox2.SelectedIndex);
+                    int result = ChangeLprPort(ComboBox2.SelectedIndex);
                     // Result codes from ChangeLprPort are 0 for success, 1 or 2 for registry
                     // failures, and 3 when the spooler restart fails.
                     if (result == 0)
                     {
-                        if (_ComboBox2.SelectedIndex == 0)
+                        if (ComboBox2.SelectedIndex == 0)
                         {
                             ToolStripStatusLabel1.Text = "LPR PortにRFC1179準拠のポートを使用するよう設定しました";
                         }
@@ -680,19 +667,17 @@ namespace LprUtility
                         ToolStripStatusLabel1.Text = "レジストリキーの書き換えに失敗しました";
                         // A registry failure reverts the selection. A failed spooler restart does
                         // not, because the registry value has already been written.
-                        _ComboBox2.SelectedIndex = IntCB2PrevIndex;
+                        ComboBox2.SelectedIndex = IntCB2PrevIndex;
                     }
                     startTimer();
 
-                    IntCB2PrevIndex = _ComboBox2.SelectedIndex;
+                    IntCB2PrevIndex = ComboBox2.SelectedIndex;
                 }
                 else
                 {
-                    _ComboBox2.SelectedIndex = IntCB2PrevIndex;
+                    ComboBox2.SelectedIndex = IntCB2PrevIndex;
                 }
             }
-
-            _ComboBox2 = null;
         }
 
 
