@@ -413,14 +413,12 @@ namespace LprUtility
         {
             bool _NwIfAdd = true;
             NetworkInterface[] adapters;
-            NetworkInterface adp;
 
             try
             {
                 adapters = NetworkInterface.GetAllNetworkInterfaces();
-                foreach (NetworkInterface adp_loopVariable in adapters)
+                foreach (NetworkInterface adp in adapters)
                 {
-                    adp = adp_loopVariable;
                     // Only interfaces that are up and are neither loopback nor tunnel are listed.
                     // Button6 repeats the same test and matches by Description.
                     if (adp.OperationalStatus == OperationalStatus.Up & adp.NetworkInterfaceType != NetworkInterfaceType.Loopback & adp.NetworkInterfaceType != NetworkInterfaceType.Tunnel)
