@@ -14,8 +14,6 @@ namespace LprUtility
 {
     public partial class Form1
     {
-        #region UI
-
         private bool IsInitializing;
         private bool IsLoading;
         private int IntCB2PrevIndex;
@@ -798,7 +796,5 @@ namespace LprUtility
             }
             startTimer2();
         }
-
-        #endregion
     }
 }
